@@ -1,0 +1,25 @@
+// Stand-in for Unity's UnityEngine.Quaternion: Unity is not on these machines.
+// It holds only the members that the project's code calls; it is not the product.
+namespace UnityEngine
+{
+	public struct Quaternion
+	{
+		public float x;
+		public float y;
+		public float z;
+		public float w;
+
+		public Quaternion(float x, float y, float z, float w)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+			this.w = w;
+		}
+
+		public static Quaternion identity
+		{
+			get { return new Quaternion(0f, 0f, 0f, 1f); }
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for Unity's UnityEngine.Vector3: Unity is not on these machines.
+// It holds only the members that the project's code calls; it is not the product.
+namespace UnityEngine
+{
+	public struct Vector3
+	{
+		public float x;
+		public float y;
+		public float z;
+
+		public Vector3(float x, float y, float z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+
+		public static Vector3 zero
+		{
+			get { return new Vector3(0f, 0f, 0f); }
+		}
+	}
+}
