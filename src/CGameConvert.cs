@@ -21,9 +21,7 @@ public static class CGameConvert
 
 	public static int[] StringToIntArray(string content, int defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new int[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToInt(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToInt(item, defaultValue));
 	}
 
 	//==================================
@@ -43,9 +41,7 @@ public static class CGameConvert
 
 	public static uint[] StringToUIntArray(string content, uint defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new uint[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToUInt(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToUInt(item, defaultValue));
 	}
 
 	//==================================
@@ -65,9 +61,7 @@ public static class CGameConvert
 
 	public static long[] StringToInt64Array(string content, long defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new long[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToInt64(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToInt64(item, defaultValue));
 	}
 
 	//==================================
@@ -87,9 +81,7 @@ public static class CGameConvert
 
 	public static float[] StringToFloatArray(string content, float defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new float[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToFloat(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToFloat(item, defaultValue));
 	}
 
 	//==================================
@@ -109,9 +101,7 @@ public static class CGameConvert
 
 	public static double[] StringToDoubleArray(string content, double defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new double[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToDouble(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToDouble(item, defaultValue));
 	}
 
 	//==================================
@@ -125,9 +115,7 @@ public static class CGameConvert
 
 	public static string[] StringToStringArray(string content, string defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new string[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToString(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToString(item, defaultValue));
 	}
 
 	//==================================
@@ -154,9 +142,7 @@ public static class CGameConvert
 
 	public static bool[] StringToBoolArray(string content, bool defaultValue, char separator)
 	{
-		if (string.IsNullOrEmpty(content))
-			return new bool[0];
-		return Array.ConvertAll(content.Split(separator), item => StringToBool(item, defaultValue));
+		return SplitToArray(content, separator, item => StringToBool(item, defaultValue));
 	}
 
 	//==================================
@@ -185,5 +171,13 @@ public static class CGameConvert
 	public static string QuaternionToString(Quaternion val)
 	{
 		return FloatToString(val.x) + "," + FloatToString(val.y) + "," + FloatToString(val.z) + "," + FloatToString(val.w);
+	}
+
+	//==================================
+	static T[] SplitToArray<T>(string content, char separator, Converter<string, T> convert)
+	{
+		if (string.IsNullOrEmpty(content))
+			return new T[0];
+		return Array.ConvertAll(content.Split(separator), convert);
 	}
 }
