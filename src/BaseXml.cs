@@ -11,7 +11,6 @@ public class BaseXml
 	//==================================
 	public BaseXml()
 	{
-		m_doc.PreserveWhitespace = true;
 	}
 
 	//==================================
