@@ -179,7 +179,7 @@ public class BaseConfigXml : BaseXml
 	// UInt
 	public virtual uint GetData_UInt()
 	{
-		return GetData_UInt((uint)0);
+		return GetData_UInt(0);
 	}
 	
 	public virtual uint GetData_UInt(uint defaultValue)
@@ -190,7 +190,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint GetChildData_UInt()
 	{
-		return GetChildData_UInt((uint)0);
+		return GetChildData_UInt(0);
 	}
 	
 	public virtual uint GetChildData_UInt(uint defaultValue)
@@ -201,7 +201,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint GetAttrib_UInt(string name)
 	{
-		return GetAttrib_UInt(name, (uint)0);
+		return GetAttrib_UInt(name, 0);
 	}
 	
 	public virtual uint GetAttrib_UInt(string name, uint defaultValue)
@@ -212,7 +212,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint GetChildAttrib_UInt(string name)
 	{
-		return GetChildAttrib_UInt(name, (uint)0);
+		return GetChildAttrib_UInt(name, 0);
 	}
 	
 	public virtual uint GetChildAttrib_UInt(string name, uint defaultValue)
@@ -223,7 +223,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint GetParentAttrib_UInt(string name)
 	{
-		return GetParentAttrib_UInt(name, (uint)0);
+		return GetParentAttrib_UInt(name, 0);
 	}
 	
 	public virtual uint GetParentAttrib_UInt(string name, uint defaultValue)
@@ -264,7 +264,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual uint[] GetData_UIntArray()
 	{
-		return GetData_UIntArray((uint)0);
+		return GetData_UIntArray(0);
 	}
 	
 	public virtual uint[] GetData_UIntArray(uint defaultValue)
@@ -280,7 +280,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual uint[] GetChildData_UIntArray()
 	{
-		return GetChildData_UIntArray((uint)0);
+		return GetChildData_UIntArray(0);
 	}
 	
 	public virtual uint[] GetChildData_UIntArray(uint defaultValue)
@@ -296,7 +296,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint[] GetAttrib_UIntArray(string name)
 	{
-		return GetAttrib_UIntArray(name, (uint)0);
+		return GetAttrib_UIntArray(name, 0);
 	}
 	
 	public virtual uint[] GetAttrib_UIntArray(string name, uint defaultValue)
@@ -312,7 +312,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual uint[] GetChildAttrib_UIntArray(string name)
 	{
-		return GetChildAttrib_UIntArray(name, (uint)0);
+		return GetChildAttrib_UIntArray(name, 0);
 	}
 	
 	public virtual uint[] GetChildAttrib_UIntArray(string name, uint defaultValue)
@@ -328,7 +328,7 @@ public class BaseConfigXml : BaseXml
 
 	public virtual uint[] GetParentAttrib_UIntArray(string name)
 	{
-		return GetParentAttrib_UIntArray(name, (uint)0);
+		return GetParentAttrib_UIntArray(name, 0);
 	}
 	
 	public virtual uint[] GetParentAttrib_UIntArray(string name, uint defaultValue)
@@ -348,7 +348,7 @@ public class BaseConfigXml : BaseXml
 	// Int64
 	public virtual long GetData_Int64()
 	{
-		return GetData_Int64((long)0);
+		return GetData_Int64(0);
 	}
 	
 	public virtual long GetData_Int64(long defaultValue)
@@ -359,7 +359,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual long GetChildData_Int64()
 	{
-		return GetChildData_Int64((long)0);
+		return GetChildData_Int64(0);
 	}
 	
 	public virtual long GetChildData_Int64(long defaultValue)
@@ -370,7 +370,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual long GetAttrib_Int64(string name)
 	{
-		return GetAttrib_Int64(name, (long)0);
+		return GetAttrib_Int64(name, 0);
 	}
 	
 	public virtual long GetAttrib_Int64(string name, long defaultValue)
@@ -381,7 +381,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual long GetChildAttrib_Int64(string name)
 	{
-		return GetChildAttrib_Int64(name, (long)0);
+		return GetChildAttrib_Int64(name, 0);
 	}
 	
 	public virtual long GetChildAttrib_Int64(string name, long defaultValue)
@@ -392,7 +392,7 @@ public class BaseConfigXml : BaseXml
 	
 	public virtual long GetParentAttrib_Int64(string name)
 	{
-		return GetParentAttrib_Int64(name, (long)0);
+		return GetParentAttrib_Int64(name, 0);
 	}
 	
 	public virtual long GetParentAttrib_Int64(string name, long defaultValue)
