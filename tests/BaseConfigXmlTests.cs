@@ -21,7 +21,7 @@ public class BaseConfigXmlTests
 	}
 
 	//==================================
-	// J1 moving and getting the document back
+	// Moving and getting the document back
 	[Fact]
 	public void MovesThroughElementsAndReturnsDocument()
 	{
@@ -49,7 +49,7 @@ public class BaseConfigXmlTests
 	}
 
 	//==================================
-	// J2 typed reads
+	// Typed reads
 	[Fact]
 	public void ReadsTypedValuesWithDefaults()
 	{
@@ -72,7 +72,7 @@ public class BaseConfigXmlTests
 	}
 
 	//==================================
-	// J3 typed writes
+	// Typed writes
 	[Fact]
 	public void WritesTypedValuesIntoDocument()
 	{
@@ -102,7 +102,7 @@ public class BaseConfigXmlTests
 	}
 
 	//==================================
-	// J4 separated lists
+	// Separated lists
 	[Fact]
 	public void ReadsListsWithSeparatorAndItemDefault()
 	{
@@ -117,7 +117,7 @@ public class BaseConfigXmlTests
 	}
 
 	//==================================
-	// J5 Vector3 and Quaternion
+	// Vector3 and Quaternion
 	[Fact]
 	public void ReadsAndWritesVector3AndQuaternion()
 	{
